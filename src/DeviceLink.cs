@@ -215,12 +215,12 @@ internal sealed class DeviceLink
 		return SessionState.kb;
 	}
 
-	private static void OnFrameReceived(object sender, FrameMessage message)
+	private static void OnFrameReceived(object sender, Holder message)
 	{
-		switch (message.vt().wz())
+		switch (message.GetPayload().wz())
 		{
 		case 1:
-			if (message.vt().xa()[0] == 0)
+			if (message.GetPayload().xa()[0] == 0)
 			{
 				DeviceLink.Connected = false;
 				return;
@@ -228,18 +228,18 @@ internal sealed class DeviceLink
 			DeviceLink.Connected = true;
 			return;
 		case 4:
-			DeviceLink.Info.qr = BitConverter.ToString(message.vt().xa(), 0).Replace(Strings.tu(1545169801), string.Empty);
+			DeviceLink.Info.qr = BitConverter.ToString(message.GetPayload().xa(), 0).Replace(Strings.tu(1545169801), string.Empty);
 			return;
 		case 10:
-			DeviceLink.Info.qn = BitConverter.ToUInt16(message.vt().xa(), 0);
-			DeviceLink.Info.qo = BitConverter.ToUInt16(message.vt().xa(), 2);
-			DeviceLink.Info.qp = BitConverter.ToUInt16(message.vt().xa(), 4);
-			DeviceLink.Info.qq = BitConverter.ToUInt16(message.vt().xa(), 6);
+			DeviceLink.Info.qn = BitConverter.ToUInt16(message.GetPayload().xa(), 0);
+			DeviceLink.Info.qo = BitConverter.ToUInt16(message.GetPayload().xa(), 2);
+			DeviceLink.Info.qp = BitConverter.ToUInt16(message.GetPayload().xa(), 4);
+			DeviceLink.Info.qq = BitConverter.ToUInt16(message.GetPayload().xa(), 6);
 			return;
 		case 11:
-			BootData.ge = BitConverter.ToUInt32(message.vt().xa(), 0);
-			BootData.gf = BitConverter.ToUInt32(message.vt().xa(), 3);
-			Array.Copy(message.vt().xa(), 8, BootData.gg, 0, 4);
+			BootData.ge = BitConverter.ToUInt32(message.GetPayload().xa(), 0);
+			BootData.gf = BitConverter.ToUInt32(message.GetPayload().xa(), 4);
+			Array.Copy(message.GetPayload().xa(), 8, BootData.gg, 0, 4);
 			if (BootData.ge == 10U)
 			{
 				while (true)
@@ -249,36 +249,36 @@ internal sealed class DeviceLink
 			SensorDecoder.DecodeReading(BootData.ge, BootData.gg, BootData.gf);
 			return;
 		case 12:
-			SensorDecoder.DecodePacket(message.vt().xa(), false);
+			SensorDecoder.DecodePacket(message.GetPayload().xa(), false);
 			return;
 		case 13:
-			SensorDecoder.DecodePacket(message.vt().xa(), true);
+			SensorDecoder.DecodePacket(message.GetPayload().xa(), true);
 			return;
 		case 14:
-			BootData.ge = BitConverter.ToUInt32(message.vt().xa(), 0);
-			BootData.gf = BitConverter.ToUInt32(message.vt().xa(), 3);
-			if (message.vt().tk() > 12)
+			BootData.ge = BitConverter.ToUInt32(message.GetPayload().xa(), 0);
+			BootData.gf = BitConverter.ToUInt32(message.GetPayload().xa(), 4);
+			if (message.GetPayload().tk() > 12)
 			{
 				Array.Clear(BootData.gg, 0, BootData.gg.Length);
-				byte[] array = new byte[message.vt().tk() - 12];
+				byte[] array = new byte[message.GetPayload().tk() - 12];
 				if (array.Length >= 64)
 				{
-					Array.Copy(message.vt().xa(), 12, array, 0, message.vt().tk() - 12);
+					Array.Copy(message.GetPayload().xa(), 12, array, 0, message.GetPayload().tk() - 12);
 					SensorDecoder.DecodeReading(BootData.ge, array, BootData.gf);
 					return;
 				}
 			}
 			break;
 		case 15:
-			SensorDecoder.SetDeviceName(message.vt().xa(), message.vt().tk());
+			SensorDecoder.SetDeviceName(message.GetPayload().xa(), message.GetPayload().tk());
 			return;
 		case 18:
-			if (message.vt().xa()[0] == 1)
+			if (message.GetPayload().xa()[0] == 1)
 			{
 				SessionState.kb = false;
 				return;
 			}
-			if (message.vt().xa()[0] == 2)
+			if (message.GetPayload().xa()[0] == 2)
 			{
 				SessionState.kb = true;
 				return;
@@ -296,7 +296,7 @@ internal sealed class DeviceLink
 		case 30:
 		case 31:
 		case 32:
-			if (message.vt().xa()[0] == 0)
+			if (message.GetPayload().xa()[0] == 0)
 			{
 				Flags.dn = true;
 				return;
@@ -307,7 +307,7 @@ internal sealed class DeviceLink
 
 	public static void SendCommand(CommandCode command, byte[] data, int length)
 	{
-		Frame frame = new Frame();
+		Packet frame = new Packet();
 		frame.xb((int)command);
 		frame.tj(data);
 		if (DeviceLink.HasResponse())
@@ -316,7 +316,7 @@ internal sealed class DeviceLink
 		}
 	}
 
-	public static void SendFrame(Frame frame)
+	public static void SendFrame(Packet frame)
 	{
 		DeviceLink.transport.__nc2a0ee679398cf6b5d287380(frame);
 	}

@@ -705,13 +705,14 @@ public sealed class SensorDecoder
                 readingQueue.Enqueue(newLogData);
                 AddSeenDevice(newLogData);
 
-                // This reading sets only SecondaryValue, so its PrimaryValue.FloatValue stays 0.
+                // Both values hold the same smoothed number; SmoothValue runs once per sample.
                 Reading smoothedVoltage = new Reading();
                 smoothedVoltage.Title = Strings.tu(1545160849);
                 smoothedVoltage.Label = Strings.tu(1545160887);
                 // Each derived reading uses its own static filter. Feeding one filter from more
                 // than one place would mix the two signals in its running average.
                 smoothedVoltage.SecondaryValue.FloatValue = SmoothValue(raw_value, PrimaryFilter);
+                smoothedVoltage.PrimaryValue.FloatValue = smoothedVoltage.SecondaryValue.FloatValue;
                 smoothedVoltage.SymbolSecondary = Strings.tu(1545161729);
                 smoothedVoltage.SymbolPrimary = Strings.tu(1545161729);
                 smoothedVoltage.Kind = ValueKinds.KindNumber;
@@ -1191,6 +1192,7 @@ public sealed class SensorDecoder
                 // default code page instead, so the same bytes can read differently in the two
                 // cases.
                 newLogData.PrimaryValue.TextValue = System.Text.Encoding.ASCII.GetString(data);
+                newLogData.SecondaryValue.TextValue = newLogData.PrimaryValue.TextValue;
                 newLogData.Kind = ValueKinds.KindText;
                 newLogData.IsNumeric = false;
                 newLogData.MaxValue = (double)0;
@@ -1208,6 +1210,7 @@ public sealed class SensorDecoder
                 // Encoding.Default depends on the machine's ANSI code page, so output can differ
                 // between Windows installations.
                 newLogData.PrimaryValue.TextValue = System.Text.Encoding.Default.GetString(data);
+                newLogData.SecondaryValue.TextValue = newLogData.PrimaryValue.TextValue;
                 newLogData.Kind = ValueKinds.KindText;
                 newLogData.IsNumeric = false;
                 newLogData.MaxValue = (double)0;
@@ -1354,8 +1357,8 @@ public sealed class SensorDecoder
     }
 
     /// <summary>
-    /// Both branches only multiply the input by a fixed factor. Example: 100 with english_units
-    /// true gives 14.503774.
+    /// The false branch is the inverse of the true branch. Example: 100 with english_units true
+    /// gives 14.503774.
     /// </summary>
     public static float ConvertPressure(float value, bool english_units)
     {
@@ -1365,7 +1368,7 @@ public sealed class SensorDecoder
         }
         else
         {
-            return (value * 1.1450378f);
+            return (value / 0.14503774f);
         }
     }
 
@@ -1377,7 +1380,7 @@ public sealed class SensorDecoder
         }
         else
         {
-            return (value * 1.7375622f);
+            return (value / 0.7375621f);
         }
     }
 
@@ -1405,7 +1408,7 @@ public sealed class SensorDecoder
         }
         else
         {
-            return ((value / 1.264172f));
+            return ((value / 0.264172f));
         }
     }
 
