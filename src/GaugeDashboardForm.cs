@@ -478,7 +478,8 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
             return;
         }
         SensorDecoder.PacketHeader header = (SensorDecoder.PacketHeader)this.logListView.SelectedItems[0].Tag;
-        this.detailsRichTextBox.Lines = new string[]
+        // Status and Variant may be null; Join writes them as empty lines.
+        this.detailsRichTextBox.Text = string.Join(Environment.NewLine, new string[]
         {
             header.Model,
             header.VendorCode.ToString(),
@@ -490,7 +491,7 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
             header.UnitMode,
             header.Status,
             header.Variant
-        };
+        });
     }
 
     private void logListView_MouseHover(object sender, EventArgs e)
