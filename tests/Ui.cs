@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -14,9 +16,9 @@ using Xunit.Abstractions;
 /// </summary>
 public sealed class ByNameOrderer : ITestCollectionOrderer
 {
-    public System.Collections.Generic.IEnumerable<ITestCollection> OrderTestCollections(System.Collections.Generic.IEnumerable<ITestCollection> collections)
+    public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections)
     {
-        return System.Linq.Enumerable.OrderBy(collections, c => c.DisplayName, StringComparer.Ordinal);
+        return collections.OrderBy(c => c.DisplayName, StringComparer.Ordinal);
     }
 }
 
