@@ -169,10 +169,19 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
         return null;
     }
 
+    /// <summary>
+    /// The latest reading of the label that the gauge shows, once it shows one.
+    /// </summary>
+    private bool TryGetShownReading(int gauge, out SensorDecoder.Reading reading)
+    {
+        reading = null;
+        return this.gaugeLabels[gauge] != null && this.latestReadings.TryGetValue(this.gaugeLabels[gauge], out reading);
+    }
+
     private void ShowGauge(int gauge)
     {
         SensorDecoder.Reading reading;
-        if (this.gaugeLabels[gauge] == null || !this.latestReadings.TryGetValue(this.gaugeLabels[gauge], out reading))
+        if (!this.TryGetShownReading(gauge, out reading))
         {
             return;
         }
@@ -219,7 +228,7 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
     {
         int gauge = Array.IndexOf(this.gauges, sender);
         SensorDecoder.Reading reading;
-        if (this.gaugeLabels[gauge] != null && this.latestReadings.TryGetValue(this.gaugeLabels[gauge], out reading))
+        if (this.TryGetShownReading(gauge, out reading))
         {
             this.toolTip.SetToolTip(this.gauges[gauge], reading.Title);
         }

@@ -9,11 +9,6 @@ using Xunit;
 
 public sealed class DashboardTests
 {
-    private static T Control<T>(string name)
-    {
-        return Ui.Get<T>(Ui.Dashboard, name);
-    }
-
     private static SensorDecoder.Reading Shown(int gauge)
     {
         string label = Ui.Get<string[]>(Ui.Dashboard, "gaugeLabels")[gauge];
@@ -22,7 +17,7 @@ public sealed class DashboardTests
 
     private static string[] RadialTexts(string name)
     {
-        RadialGauge radial = (RadialGauge)Control<UltraGauge>(name).Gauges[0];
+        RadialGauge radial = (RadialGauge)Ui.Control<UltraGauge>(name).Gauges[0];
         return Enumerable.Range(0, 3).Select(i => ((BoxAnnotation)radial.Annotations[i]).Label.FormatString).ToArray();
     }
 
@@ -34,21 +29,21 @@ public sealed class DashboardTests
         Ui.Run(() =>
         {
             SensorDecoder.Reading reading = Shown(0);
-            RadialGauge radial = (RadialGauge)Control<UltraGauge>("mainRadialGauge").Gauges[0];
+            RadialGauge radial = (RadialGauge)Ui.Control<UltraGauge>("mainRadialGauge").Gauges[0];
             Assert.Equal(reading.MaxValue, ((NumericAxis)radial.Scales[0].Axes[0]).EndValue);
             Assert.Equal(reading.SecondaryValue.FloatValue, ((RadialGaugeNeedle)radial.Scales[2].Markers[0]).Value, 3);
             Assert.Equal(new[] { reading.Title, reading.SymbolSecondary, reading.SecondaryValue.FloatValue.ToString() }, RadialTexts("mainRadialGauge"));
 
-            UltraGauge digital = Control<UltraGauge>("digitalGauge1");
+            UltraGauge digital = Ui.Control<UltraGauge>("digitalGauge1");
             Assert.Equal(Shown(5).Title, ((BoxAnnotation)digital.Annotations[0]).Label.FormatString);
 
-            Ui.Call(Ui.Dashboard, "mainRadialGauge_Click", Control<UltraGauge>("mainRadialGauge"), EventArgs.Empty);
+            Ui.Call(Ui.Dashboard, "mainRadialGauge_Click", Ui.Control<UltraGauge>("mainRadialGauge"), EventArgs.Empty);
             Assert.NotEqual(reading.Label, Shown(0).Label);
             Assert.True(Shown(0).IsNumeric);
             Assert.Equal(Shown(0).Title, RadialTexts("mainRadialGauge")[0]);
 
             Ui.Call(Ui.Dashboard, "digitalGauge1_MouseHover", digital, EventArgs.Empty);
-            Assert.Equal(Shown(5).Title, Control<ToolTip>("toolTip").GetToolTip(digital));
+            Assert.Equal(Shown(5).Title, Ui.Control<ToolTip>("toolTip").GetToolTip(digital));
         });
         device.Stop();
     }
@@ -62,14 +57,14 @@ public sealed class DashboardTests
         Assert.True(Ui.WaitFor(() => Ui.Get<string[]>(Ui.Dashboard, "gaugeLabels").All(l => l != null)));
         Assert.Contains(Enumerable.Range(0, 5), g => Ui.Run(() => Shown(g).SymbolPrimary != Shown(g).SymbolSecondary));
 
-        Ui.Run(() => Control<ToolStripMenuItem>("secondOptionItem").PerformClick());
+        Ui.Run(() => Ui.Control<ToolStripMenuItem>("secondOptionItem").PerformClick());
         Assert.True(SensorDecoder.UseFahrenheit);
-        Assert.False(Control<ToolStripMenuItem>("firstOptionItem").Checked);
+        Assert.False(Ui.Control<ToolStripMenuItem>("firstOptionItem").Checked);
         Assert.True(Ui.WaitFor(showsSymbols));
 
-        Ui.Run(() => Control<ToolStripMenuItem>("firstOptionItem").PerformClick());
+        Ui.Run(() => Ui.Control<ToolStripMenuItem>("firstOptionItem").PerformClick());
         Assert.False(SensorDecoder.UseFahrenheit);
-        Assert.False(Control<ToolStripMenuItem>("secondOptionItem").Checked);
+        Assert.False(Ui.Control<ToolStripMenuItem>("secondOptionItem").Checked);
         Assert.True(Ui.WaitFor(showsSymbols));
         device.Stop();
     }
@@ -78,8 +73,8 @@ public sealed class DashboardTests
     public void Status_bar_shows_the_device_and_blinks_while_the_session_is_on()
     {
         GaugeDevice device = Ui.ConnectDevice();
-        ToolStripStatusLabel session = Control<ToolStripStatusLabel>("statusLabel4");
-        Assert.True(Ui.WaitFor(() => Control<ToolStripStatusLabel>("statusLabel2").Text == "GaugeDevice stand-in 12-34-56-78"));
+        ToolStripStatusLabel session = Ui.Control<ToolStripStatusLabel>("statusLabel4");
+        Assert.True(Ui.WaitFor(() => Ui.Control<ToolStripStatusLabel>("statusLabel2").Text == "GaugeDevice stand-in 12-34-56-78"));
         Assert.True(Ui.WaitFor(() => session.Visible));
         Assert.True(Ui.WaitFor(() => !session.Visible));
         device.Stop();
@@ -90,7 +85,7 @@ public sealed class DashboardTests
     {
         GaugeDevice device = Ui.ConnectDevice();
         Flags.dn = false;
-        Ui.Run(() => Control<ToolStripMenuItem>("firstMenuSecondItem").PerformClick());
+        Ui.Run(() => Ui.Control<ToolStripMenuItem>("firstMenuSecondItem").PerformClick());
         Assert.True(Ui.WaitFor(() => Flags.dn));
         device.Stop();
     }
@@ -99,7 +94,7 @@ public sealed class DashboardTests
     public void Software_update_dialog_shows_the_program_and_device_versions()
     {
         GaugeDevice device = Ui.ConnectDevice();
-        Ui.Post(() => Control<ToolStripMenuItem>("thirdMenuItem").PerformClick());
+        Ui.Post(() => Ui.Control<ToolStripMenuItem>("thirdMenuItem").PerformClick());
         Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<UpdateForm>().Any()));
         UpdateForm dialog = Ui.Run(() => Application.OpenForms.OfType<UpdateForm>().First());
         RichTextBox notes = Ui.Get<RichTextBox>(dialog, "notesTextBox");
@@ -119,7 +114,7 @@ public sealed class DashboardTests
         GaugeDevice device = Ui.ConnectDevice();
         try
         {
-            Ui.Post(() => Control<ToolStripMenuItem>("firstMenuFirstItem").PerformClick());
+            Ui.Post(() => Ui.Control<ToolStripMenuItem>("firstMenuFirstItem").PerformClick());
             Assert.True(Ui.WaitFor(() => output.ToString().Contains("Update matched, 512 bytes received"), 60000));
             // The dialog reports the outcome in a message box, then closes.
             Assert.True(Ui.WaitFor(() => Application.OpenForms.Count > 2));

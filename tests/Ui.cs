@@ -111,6 +111,14 @@ internal static class Ui
         return (T)field.GetValue(target);
     }
 
+    /// <summary>
+    /// A control of the dashboard, by its field's name.
+    /// </summary>
+    public static T Control<T>(string name)
+    {
+        return Get<T>(dashboard, name);
+    }
+
     public static void Call(object target, string name, params object[] args)
     {
         target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);

@@ -11,7 +11,7 @@ public sealed class WindowClosingTests
     public void Closing_the_window_ends_the_link()
     {
         GaugeDevice device = Ui.ConnectDevice();
-        Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Dashboard, "fourthMenuItem").PerformClick());
+        Ui.Run(() => Ui.Control<ToolStripMenuItem>("fourthMenuItem").PerformClick());
         Assert.True(Ui.Dashboard.IsDisposed);
         // The link's port is free again.
         new UdpClient(16681).Close();
