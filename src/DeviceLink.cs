@@ -172,6 +172,7 @@ internal sealed class DeviceLink
 
 	public static bool SendUIntValue(uint value)
 	{
+		Flags.dn = false;
 		byte[] bytes = BitConverter.GetBytes(value);
 		DeviceLink.SendCommand(CommandCode.SetEEPROM_Location, bytes, 4);
 		return DeviceLink.WaitForResponse(2000);

@@ -16,6 +16,7 @@ public sealed class ChartLogPropertiesTests
         Func<DataTable> table = () => (DataTable)chart.Data.DataSource;
         Ui.Run(() => Ui.Control<TabControl>("mainTabControl").SelectedTab = Ui.Control<TabPage>("chartTabPage"));
         Assert.True(Ui.WaitFor(() => series.Items.Count >= 2));
+        Assert.NotEqual(series.BackColor, Ui.Run(() => series.Items[0].ForeColor));
         Ui.Run(() => series.Items[0].Checked = series.Items[1].Checked = true);
         Assert.True(Ui.WaitFor(() => table().Rows.Count == 2 && table().Columns.Count > 3));
         object[] before = Ui.Run(() => table().Rows[0].ItemArray);
@@ -47,7 +48,9 @@ public sealed class ChartLogPropertiesTests
         Assert.Equal(new[] { "1545159336", "1545159349", "Boost Controller", "Wideband Controller" }, models);
 
         Ui.Run(() => log.FindItemWithText("Wideband Controller").Selected = true);
-        string[] details = Ui.Control<RichTextBox>("detailsRichTextBox").Lines;
+        RichTextBox box = Ui.Control<RichTextBox>("detailsRichTextBox");
+        string[] details = box.Lines;
+        Assert.NotEqual(box.BackColor, Ui.Run(() => { box.SelectAll(); return box.SelectionColor; }));
         Assert.Equal(new[] { "Wideband Controller", "4660", "2", "5" }, details.Take(4));
         Assert.Contains("1545159385", details);
 

@@ -17,6 +17,16 @@ public sealed class LinkTests
     }
 
     [Fact]
+    public void A_crc_that_the_device_refuses_is_reported_as_refused()
+    {
+        GaugeDevice device = Ui.ConnectDevice();
+        Assert.True(DeviceLink.SendIntValue(0));
+        // No update data was sent: the device computes the CRC of nothing, 0.
+        Assert.False(DeviceLink.SendUIntValue(1));
+        device.Stop();
+    }
+
+    [Fact]
     public void Status_listeners_hear_a_silent_device_and_the_session_ends()
     {
         bool silent = false;
