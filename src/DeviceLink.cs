@@ -243,9 +243,7 @@ internal sealed class DeviceLink
 			Array.Copy(message.GetPayload().xa(), 8, BootData.gg, 0, 4);
 			if (BootData.ge == 10U)
 			{
-				while (true)
-				{
-				}
+				return;
 			}
 			SensorDecoder.DecodeReading(BootData.ge, BootData.gg, BootData.gf);
 			return;

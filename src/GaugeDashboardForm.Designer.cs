@@ -1608,7 +1608,7 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
         this.seriesListView.BackColor = System.Drawing.Color.FromArgb(16, 16, 16);
         this.seriesListView.CheckBoxes = true;
         this.seriesListView.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.seriesListView.ForeColor = System.Drawing.Color.FromArgb(16, 16, 16);
+        this.seriesListView.ForeColor = System.Drawing.Color.White;
         this.seriesListView.LabelWrap = false;
         this.seriesListView.Location = new System.Drawing.Point(3, 3);
         this.seriesListView.Name = Strings.Get(1545163851);
@@ -1859,7 +1859,7 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
         this.detailsRichTextBox.BackColor = System.Drawing.Color.White;
         this.detailsRichTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
         this.detailsRichTextBox.Font = new System.Drawing.Font(Strings.Get(1545165415), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.detailsRichTextBox.ForeColor = System.Drawing.Color.White;
+        this.detailsRichTextBox.ForeColor = System.Drawing.Color.FromArgb(16, 16, 16);
         this.detailsRichTextBox.Location = new System.Drawing.Point(0, 0);
         this.detailsRichTextBox.Name = Strings.Get(1545163411);
         this.detailsRichTextBox.Size = new System.Drawing.Size(595, 584);

@@ -433,7 +433,7 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
         {
             if (device.IsNumeric && !this.seriesListView.Items.ContainsKey(device.Label))
             {
-                this.seriesListView.Items.Add(device.Label, device.Label, -1).ForeColor = System.Drawing.Color.White;
+                this.seriesListView.Items.Add(device.Label, device.Label, -1);
             }
         }
     }
@@ -488,7 +488,6 @@ public sealed partial class GaugeDashboardForm : System.Windows.Forms.Form
         }
         SensorDecoder.PacketHeader header = (SensorDecoder.PacketHeader)this.logListView.SelectedItems[0].Tag;
         // Status and Variant may be null; Join writes them as empty lines.
-        this.detailsRichTextBox.ForeColor = System.Drawing.Color.FromArgb(16, 16, 16);
         this.detailsRichTextBox.Text = string.Join(Environment.NewLine, new string[]
         {
             header.Model,

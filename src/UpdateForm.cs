@@ -32,7 +32,7 @@ public sealed class UpdateForm : Form
 
 	private void Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
 	{
-		if (File.Exists(this.downloadPath))
+		if (e.Error == null && !e.Cancelled && File.Exists(this.downloadPath))
 		{
 			Process.Start(this.downloadPath);
 			Application.Exit();

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
 using Xunit;
 
 public sealed class LinkTests
@@ -52,6 +54,15 @@ public sealed class LinkTests
             Dictionary<string, SensorDecoder.Reading> latest = Ui.Get<Dictionary<string, SensorDecoder.Reading>>(Ui.Dashboard, "latestReadings");
             Assert.True(Ui.WaitFor(() => latest.ContainsKey("1545162043") && latest["1545162043"].Code == 5));
             Assert.Equal(-2f, latest["1545162043"].SecondaryValue.FloatValue);
+            // A reading of request 10 is passed over; on a thread of its own, so that a hang fails.
+            Packet packet = new Packet();
+            packet.xb(11);
+            packet.tj(new byte[] { 10, 0, 0, 0, 6, 0, 0, 0, 0, 0, 0, 0 });
+            MethodInfo handle = typeof(DeviceLink).GetMethod("OnFrameReceived", BindingFlags.Static | BindingFlags.NonPublic);
+            Thread handler = new Thread(() => handle.Invoke(null, new object[] { null, new Holder(packet) }));
+            handler.IsBackground = true;
+            handler.Start();
+            Assert.True(handler.Join(5000));
         }
     }
 }
